@@ -29,18 +29,20 @@ namespace CalloutExample
                 Console.Error.WriteLine("no class IlboCalloutHandlers." + args[0] + " in the IlboCalloutHandlers assembly");
                 return 1;
             }
-            Message message = (Message)OpenSession().GetMessageObject();
+            ISessionManager ISManager = OpenSession();
+            Message message = (Message)ISManager.GetMessageObject();
             IIlboCallOut callout = (IIlboCallOut)handler;
-            Run((IILBO)handler, (IContext)handler, callout, args[1], args[2]);
+            Run((IILBO)handler, (IContext)handler, callout, ISManager, args[1], args[2]);
 
-            callout.FillMessageObject("example : " + args[1] + " " + args[2], "ILBO0009", "error reported by the example");
+            string sMethod = "example : " + args[1] + " " + args[2];
+            callout.FillMessageObject(sMethod, "ILBO0009", "error reported by the example");
             Console.WriteLine("FillMessageObject -> the session's message object holds " + message.Messages.Count + " message(s):");
             foreach (string[] m in message.Messages)
             {
                 Console.WriteLine("  number \"" + m[0] + "\", text \"" + m[1] + "\", method \"" + m[2] + "\", detail \"" + m[3] + "\", severity \"" + m[4] + "\"");
             }
             HttpContext.Current.Session.Remove("SessionManager");
-            callout.FillMessageObject("example : " + args[1] + " " + args[2], "ILBO0009", "error reported with no session manager");
+            callout.FillMessageObject(sMethod, "ILBO0009", "error reported with no session manager");
             Console.WriteLine("FillMessageObject without a session manager -> nothing thrown, message object still holds " + message.Messages.Count);
             return 0;
         }
@@ -72,10 +74,9 @@ namespace CalloutExample
             Console.WriteLine(sCall + " -> " + (answer ?? "null"));
         }
 
-        private static void Run(IILBO ilbo, IContext context, IIlboCallOut callout, string sControlID, string sEventName)
+        private static void Run(IILBO ilbo, IContext context, IIlboCallOut callout, ISessionManager ISManager, string sControlID, string sEventName)
         {
             Dictionary<string, object> htContextItems = new Dictionary<string, object>();
-            ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
             IContext ISMContext = context;
             IMessage IMsg = ISManager.GetMessageObject();
             IScreenObjectLauncher IHandler = null;

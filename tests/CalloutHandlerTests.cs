@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Web;
-using System.Xml;
 using CalloutExample;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
