@@ -122,7 +122,7 @@ namespace Plf.Ramco.WebCallout.Interface
     }
 }
 
-// Namespaces that lrrvwrcpttable_tc.cs names in a using directive and takes no type from:
+// Namespaces that ScreenIlboHandler.cs names in a using directive and takes no type from:
 // a namespace of another assembly exists for a using only while it holds a type.
 namespace Plf.Ramco.Web { internal class Placeholder { } }
 namespace Ramco.VW.RT.Web.Handler { internal class Placeholder { } }
