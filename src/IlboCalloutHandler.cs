@@ -135,7 +135,7 @@ namespace IlboCalloutHandlers {
             try {
                 switch (sLinkID) {
                     default:
-                        return (long)1;
+                        return 1;
                 }
             } catch (Exception ex) {
                 FillMessageObject(@"ep_ui_prf : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", "ILBO0006", ex.Message);
@@ -681,7 +681,7 @@ namespace IlboCalloutHandlers {
             try {
                 switch (sLinkID) {
                     default:
-                        return (long)1;
+                        return 1;
                 }
             } catch (Exception ex) {
                 FillMessageObject(@"lrrvwrcptmain : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", "ILBO0006", ex.Message);
@@ -693,7 +693,7 @@ namespace IlboCalloutHandlers {
             try {
                 switch (sLinkID) {
                     default:
-                        return (long)1;
+                        return 1;
                 }
             } catch (Exception ex) {
                 FillMessageObject(@"lrrvwrcptmain : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", "ILBO0006", ex.Message);
@@ -705,7 +705,7 @@ namespace IlboCalloutHandlers {
             try {
                 switch (sLinkID) {
                     default:
-                        return (long)1;
+                        return 1;
                 }
             } catch (Exception ex) {
                 FillMessageObject(@"lrrvwrcptmain : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", "ILBO0006", ex.Message);
@@ -717,7 +717,7 @@ namespace IlboCalloutHandlers {
             try {
                 switch (sLinkID) {
                     default:
-                        return (long)1;
+                        return 1;
                 }
             } catch (Exception ex) {
                 FillMessageObject(@"lrrvwrcptmain : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", "ILBO0006", ex.Message);
@@ -729,7 +729,7 @@ namespace IlboCalloutHandlers {
             try {
                 switch (sLinkID) {
                     default:
-                        return (long)1;
+                        return 1;
                 }
             } catch (Exception ex) {
                 FillMessageObject(@"lrrvwrcptmain : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", "ILBO0006", ex.Message);
@@ -741,7 +741,7 @@ namespace IlboCalloutHandlers {
             try {
                 switch (sLinkID) {
                     default:
-                        return (long)1;
+                        return 1;
                 }
             } catch (Exception ex) {
                 FillMessageObject(@"lrrvwrcptmain : GetDataItemInstances(sLinkID = """ + sLinkID + @""", sDataItemName = """ + sDataItemName + @""")", "ILBO0006", ex.Message);
