@@ -2382,7 +2382,7 @@ namespace IlboCalloutHandlers
 		        IMessage IMsg = ISManager.GetMessageObject();
 		        IMsg.AddMessage(sErrNumber, sErrMessage, sMethod,string.Empty,"5");
 		    }
-		  	catch (Exception exx)
+		  	catch (Exception)
 		  	{}
 		}
 		#endregion
